@@ -1,0 +1,455 @@
+namespace MELNOMEX {
+  using System;
+  using System.Runtime.InteropServices;
+  
+  
+  /// <summary>
+  ///Helper object to sink events from __evvavexBuy.
+  ///</summary>
+  [ClassInterface(ClassInterfaceType.None)]
+  public sealed class __evvavexBuy_SinkHelper : MELNOMEX.__evvavexBuy {
+    /// <summary>
+    ///Delegate for retrieving events from __evvavexBuy.
+    ///</summary>
+    public __evvavexBuy_StatusEventHandler m_StatusDelegate;
+    
+    /// <summary>
+    /// Cookie returned by Advise; remove_Status passes it to Unadvise, so it must stay as given. It
+    /// stays 0 until the helper is advised.
+    /// </summary>
+    public int m_dwCookie;
+    
+    /// <summary>
+    ///'Status' event forwarding method
+    ///</summary>
+    public void Status(ref string a) {
+      // add_Status advises the helper before it sets the delegate, so a call that arrives in
+      // between finds null and is dropped, not thrown.
+      if ((m_StatusDelegate != null)) {
+        // The argument is by ref, so any change the handler makes to it goes back to the
+        // component.
+        m_StatusDelegate(ref a);
+      }
+      return;
+    }
+    
+    /// <summary>
+    ///Constructor for the __evvavexBuy_SinkHelper
+    ///</summary>
+    internal __evvavexBuy_SinkHelper() {
+      m_dwCookie = 0;
+      m_StatusDelegate = null;
+    }
+  }
+  
+  /// <summary>
+  ///EventProvider implementation for __evvavexBuy.
+  ///</summary>
+  internal sealed class __evvavexBuy_EventProvider : MELNOMEX.__evvavexBuy_Event, System.IDisposable {
+    /// <summary>
+    /// Set once by the constructor; every connection point is looked up from it.
+    /// </summary>
+    private UCOMIConnectionPointContainer m_ConnectionPointContainer;
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private UCOMIConnectionPoint m_ConnectionPoint;
+    /// <summary>
+    /// Runs lazily under the lock, on the first add_Status and again after the last handler was
+    /// removed and the connection point released.
+    /// </summary>
+    private void Init() {
+      UCOMIConnectionPoint tmp;
+      {
+      	System.Guid g = System.Guid.Empty;
+	// Guid(byte[]) takes exactly 16 bytes; the count and the order must stay as they are, or a
+	// different connection point is looked up.
+	byte[] az3a = new byte[16];
+	  az3a[0] = 204;
+	  az3a[1] = 184;
+	  az3a[2] = 21;
+	  az3a[3] = 145;
+	  az3a[4] = 7;
+	  az3a[5] = 44;
+	  az3a[6] = 212;
+	  az3a[7] = 17;
+	  az3a[8] = 150;
+	  az3a[9] = 236;
+	  az3a[10] = 0;
+	  az3a[11] = 160;
+	  az3a[12] = 36;
+	  az3a[13] = 213;
+	  az3a[14] = 131;
+	  az3a[15] = 61;
+	  g = new System.Guid(az3a);
+	  this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
+	}
+      this.m_ConnectionPoint = tmp;
+      // A fresh list replaces the one that remove_Status set to null.
+      m_aEventSinkHelpers = new System.Collections.ArrayList();
+      return;
+    }
+    
+    /// <summary>
+    /// Each handler gets its own helper and its own Advise call, so adding the same handler twice
+    /// delivers each event to it twice.
+    /// </summary>
+    public void add_Status(MELNOMEX.__evvavexBuy_StatusEventHandler handler) {
+		// Locks on this instance so that adding and removing handlers never interleave.
+		System.Threading.Monitor.Enter(this);
+      try {
+        if ((m_ConnectionPoint == null)) {
+          Init();
+        }
+        MELNOMEX.__evvavexBuy_SinkHelper helper = new MELNOMEX.__evvavexBuy_SinkHelper();
+        int cookie = 0;
+        m_ConnectionPoint.Advise(helper, out cookie);
+        helper.m_dwCookie = cookie;
+        helper.m_StatusDelegate = handler;
+        m_aEventSinkHelpers.Add(helper);
+      }finally {
+		System.Threading.Monitor.Exit(this);
+      }
+      return;
+    }
+    
+    public void remove_Status(MELNOMEX.__evvavexBuy_StatusEventHandler handler) {
+		System.Threading.Monitor.Enter(this);
+      try {
+        // Count before removal: a value of 1 means the list will be empty after this removal.
+        int tmp = m_aEventSinkHelpers.Count;
+        for (
+        int i = 0; (i < tmp); i = (i + 1)) {
+          MELNOMEX.__evvavexBuy_SinkHelper helper = ((MELNOMEX.__evvavexBuy_SinkHelper)(m_aEventSinkHelpers[i]));
+          // Delegate equality compares target and method, so a new delegate built for the same
+          // method still matches. Only the first match is removed.
+          if ((((helper.m_StatusDelegate != null) 
+                      && (helper.m_StatusDelegate.Equals(handler) == true)) 
+                      == true)) {
+            // RemoveAt shifts later entries, but the loop breaks right after, so no index is
+            // skipped.
+            m_aEventSinkHelpers.RemoveAt(i);
+            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            if ((tmp == 1)) {
+              // With no handlers left, the connection point is released and nulled, so the next
+              // add_Status runs Init again.
+              System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
+            }
+            break;
+          }
+        }
+      }finally {
+		System.Threading.Monitor.Exit(this);
+      }
+      return;
+    }
+    
+    /// <summary>
+    /// No COM call is made here; the cast throws if the container lacks the interface.
+    /// </summary>
+    public __evvavexBuy_EventProvider(object container) {
+      m_ConnectionPointContainer = ((UCOMIConnectionPointContainer)(container));
+    }
+    
+    public void Dispose() {
+      System.GC.SuppressFinalize(this);
+    }
+  }
+  
+  /// <summary>
+  ///Helper object to sink events from __evvavexTrial.
+  ///</summary>
+  [ClassInterface(ClassInterfaceType.None)]
+  public sealed class __evvavexTrial_SinkHelper : MELNOMEX.__evvavexTrial {
+    /// <summary>
+    ///Delegate for retrieving events from __evvavexTrial.
+    ///</summary>
+    public __evvavexTrial_PurchaseEventHandler m_PurchaseDelegate;
+    
+    /// <summary>
+    ///Delegate for retrieving events from __evvavexTrial.
+    ///</summary>
+    public __evvavexTrial_CreateLicenseEventHandler m_CreateLicenseDelegate;
+    
+    /// <summary>
+    ///Delegate for retrieving events from __evvavexTrial.
+    ///</summary>
+    public __evvavexTrial_ResetEventHandler m_ResetDelegate;
+    
+    /// <summary>
+    ///Delegate for retrieving events from __evvavexTrial.
+    ///</summary>
+    public __evvavexTrial_ExtendedEventHandler m_ExtendedDelegate;
+    
+    /// <summary>
+    ///Delegate for retrieving events from __evvavexTrial.
+    ///</summary>
+    public __evvavexTrial_RemovedEventHandler m_RemovedDelegate;
+    
+    /// <summary>
+    ///Delegate for retrieving events from __evvavexTrial.
+    ///</summary>
+    public __evvavexTrial_ConvertedEventHandler m_ConvertedDelegate;
+    
+    /// <summary>
+    ///Delegate for retrieving events from __evvavexTrial.
+    ///</summary>
+    public __evvavexTrial_BadUnlockEventHandler m_BadUnlockDelegate;
+    
+    /// <summary>
+    ///Delegate for retrieving events from __evvavexTrial.
+    ///</summary>
+    public __evvavexTrial_RetailEventHandler m_RetailDelegate;
+    
+    /// <summary>
+    ///Delegate for retrieving events from __evvavexTrial.
+    ///</summary>
+    public __evvavexTrial_UserDeclineEventHandler m_UserDeclineDelegate;
+    
+    /// <summary>
+    ///Delegate for retrieving events from __evvavexTrial.
+    ///</summary>
+    public __evvavexTrial_DateSetBackEventHandler m_DateSetBackDelegate;
+    
+    /// <summary>
+    ///Delegate for retrieving events from __evvavexTrial.
+    ///</summary>
+    public __evvavexTrial_BeginEventHandler m_BeginDelegate;
+    
+    /// <summary>
+    ///Delegate for retrieving events from __evvavexTrial.
+    ///</summary>
+    public __evvavexTrial_InvalidEventHandler m_InvalidDelegate;
+    
+    /// <summary>
+    ///Delegate for retrieving events from __evvavexTrial.
+    ///</summary>
+    public __evvavexTrial_ExpiredEventHandler m_ExpiredDelegate;
+    
+    /// <summary>
+    ///Delegate for retrieving events from __evvavexTrial.
+    ///</summary>
+    public __evvavexTrial_CreatedEventHandler m_CreatedDelegate;
+    
+    /// <summary>
+    ///Delegate for retrieving events from __evvavexTrial.
+    ///</summary>
+    public __evvavexTrial_InitializeEventHandler m_InitializeDelegate;
+    
+    /// <summary>
+    ///Delegate for retrieving events from __evvavexTrial.
+    ///</summary>
+    public __evvavexTrial_ActionCodeEventHandler m_ActionCodeDelegate;
+    
+    /// <summary>
+    ///Delegate for retrieving events from __evvavexTrial.
+    ///</summary>
+    public __evvavexTrial_BeforeShowEventHandler m_BeforeShowDelegate;
+    
+    /// <summary>
+    /// Cookie from Advise, kept for Unadvise; 0 until advised.
+    /// </summary>
+    public int m_dwCookie;
+    
+    /// <summary>
+    ///'Purchase' event forwarding method
+    ///</summary>
+    public void Purchase(ref int a) {
+      // Each forwarder below drops the event when its delegate is null, so unassigned events are
+      // ignored.
+      if ((m_PurchaseDelegate != null)) {
+        m_PurchaseDelegate(ref a);
+      }
+      return;
+    }
+    
+    /// <summary>
+    ///'CreateLicense' event forwarding method
+    ///</summary>
+    public void CreateLicense(ref string a) {
+      if ((m_CreateLicenseDelegate != null)) {
+        m_CreateLicenseDelegate(ref a);
+      }
+      return;
+    }
+    
+    /// <summary>
+    ///'Reset' event forwarding method
+    ///</summary>
+    public void Reset() {
+      if ((m_ResetDelegate != null)) {
+        m_ResetDelegate();
+      }
+      return;
+    }
+    
+    /// <summary>
+    ///'Extended' event forwarding method
+    ///</summary>
+    public void Extended(ref int a) {
+      if ((m_ExtendedDelegate != null)) {
+        m_ExtendedDelegate(ref a);
+      }
+      return;
+    }
+    
+    /// <summary>
+    ///'Removed' event forwarding method
+    ///</summary>
+    public void Removed() {
+      if ((m_RemovedDelegate != null)) {
+        m_RemovedDelegate();
+      }
+      return;
+    }
+    
+    /// <summary>
+    ///'Converted' event forwarding method
+    ///</summary>
+    public void Converted() {
+      if ((m_ConvertedDelegate != null)) {
+        m_ConvertedDelegate();
+      }
+      return;
+    }
+    
+    /// <summary>
+    ///'BadUnlock' event forwarding method
+    ///</summary>
+    public void BadUnlock(ref bool a) {
+      // The handler may set the flag; the new value goes back to the component.
+      if ((m_BadUnlockDelegate != null)) {
+        m_BadUnlockDelegate(ref a);
+      }
+      return;
+    }
+    
+    /// <summary>
+    ///'Retail' event forwarding method
+    ///</summary>
+    public void Retail() {
+      if ((m_RetailDelegate != null)) {
+        m_RetailDelegate();
+      }
+      return;
+    }
+    
+    /// <summary>
+    ///'UserDecline' event forwarding method
+    ///</summary>
+    public void UserDecline() {
+      if ((m_UserDeclineDelegate != null)) {
+        m_UserDeclineDelegate();
+      }
+      return;
+    }
+    
+    /// <summary>
+    ///'DateSetBack' event forwarding method
+    ///</summary>
+    public void DateSetBack() {
+      if ((m_DateSetBackDelegate != null)) {
+        m_DateSetBackDelegate();
+      }
+      return;
+    }
+    
+    /// <summary>
+    ///'Begin' event forwarding method
+    ///</summary>
+    public void Begin() {
+      if ((m_BeginDelegate != null)) {
+        m_BeginDelegate();
+      }
+      return;
+    }
+    
+    /// <summary>
+    ///'Invalid' event forwarding method
+    ///</summary>
+    public void Invalid(ref int a, ref string b) {
+      // Both values are by ref; changes made by the handler are returned.
+      if ((m_InvalidDelegate != null)) {
+        m_InvalidDelegate(ref a, ref b);
+      }
+      return;
+    }
+    
+    /// <summary>
+    ///'Expired' event forwarding method
+    ///</summary>
+    public void Expired() {
+      if ((m_ExpiredDelegate != null)) {
+        m_ExpiredDelegate();
+      }
+      return;
+    }
+    
+    /// <summary>
+    ///'Created' event forwarding method
+    ///</summary>
+    public void Created() {
+      if ((m_CreatedDelegate != null)) {
+        m_CreatedDelegate();
+      }
+      return;
+    }
+    
+    /// <summary>
+    ///'Initialize' event forwarding method
+    ///</summary>
+    public void Initialize() {
+      if ((m_InitializeDelegate != null)) {
+        m_InitializeDelegate();
+      }
+      return;
+    }
+    
+    /// <summary>
+    ///'ActionCode' event forwarding method
+    ///</summary>
+    public void ActionCode(ref MELNOMEX.RemoteActions a, ref string b, ref string c, ref int d, ref int e) {
+      // All five values are by ref, so the handler can change any of them before they return.
+      if ((m_ActionCodeDelegate != null)) {
+        m_ActionCodeDelegate(ref a, ref b, ref c, ref d, ref e);
+      }
+      return;
+    }
+    
+    /// <summary>
+    ///'BeforeShow' event forwarding method
+    ///</summary>
+    public void BeforeShow(ref object a) {
+      // The object is by ref; the handler may replace it and the component receives the
+      // replacement.
+      if ((m_BeforeShowDelegate != null)) {
+        m_BeforeShowDelegate(ref a);
+      }
+      return;
+    }
+    
+    /// <summary>
+    ///Constructor for the __evvavexTrial_SinkHelper
+    ///</summary>
+    internal __evvavexTrial_SinkHelper() {
+      m_dwCookie = 0;
+      m_PurchaseDelegate = null;
+      m_CreateLicenseDelegate = null;
+      m_ResetDelegate = null;
+      m_ExtendedDelegate = null;
+      m_RemovedDelegate = null;
+      m_ConvertedDelegate = null;
+      m_BadUnlockDelegate = null;
+      m_RetailDelegate = null;
+      m_UserDeclineDelegate = null;
+      m_DateSetBackDelegate = null;
+      m_BeginDelegate = null;
+      m_InvalidDelegate = null;
+      m_ExpiredDelegate = null;
+      m_CreatedDelegate = null;
+      m_InitializeDelegate = null;
+      m_ActionCodeDelegate = null;
+      m_BeforeShowDelegate = null;
+    }
+  }
+}

@@ -49,5 +49,9 @@ namespace MELNOMEX
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x6003004e)]
         public virtual extern void ServerURL([MarshalAs(UnmanagedType.BStr), In] string Server, [Out, MarshalAs(UnmanagedType.BStr), In] ref string Script);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void add_Status(__evvavexBuy_StatusEventHandler handler);
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        public virtual extern void remove_Status(__evvavexBuy_StatusEventHandler handler);
     }
 }

@@ -284,4 +284,114 @@ namespace MELNOMEX
 
 
     public delegate void __evvavexTrial_BeforeShowEventHandler(ref object a);
+
+
+    /// <summary>
+    /// Event interface of the trial object, served by __evvavexTrial_EventProvider over the
+    /// component's connection point.
+    /// </summary>
+    [ComEventInterface(typeof(__evvavexTrial), typeof(__evvavexTrial_EventProvider))]
+    public interface __evvavexTrial_Event
+    {
+        void add_Purchase(__evvavexTrial_PurchaseEventHandler handler);
+
+
+        void remove_Purchase(__evvavexTrial_PurchaseEventHandler handler);
+
+
+        void add_CreateLicense(__evvavexTrial_CreateLicenseEventHandler handler);
+
+
+        void remove_CreateLicense(__evvavexTrial_CreateLicenseEventHandler handler);
+
+
+        void add_Reset(__evvavexTrial_ResetEventHandler handler);
+
+
+        void remove_Reset(__evvavexTrial_ResetEventHandler handler);
+
+
+        void add_Extended(__evvavexTrial_ExtendedEventHandler handler);
+
+
+        void remove_Extended(__evvavexTrial_ExtendedEventHandler handler);
+
+
+        void add_Removed(__evvavexTrial_RemovedEventHandler handler);
+
+
+        void remove_Removed(__evvavexTrial_RemovedEventHandler handler);
+
+
+        void add_Converted(__evvavexTrial_ConvertedEventHandler handler);
+
+
+        void remove_Converted(__evvavexTrial_ConvertedEventHandler handler);
+
+
+        void add_BadUnlock(__evvavexTrial_BadUnlockEventHandler handler);
+
+
+        void remove_BadUnlock(__evvavexTrial_BadUnlockEventHandler handler);
+
+
+        void add_Retail(__evvavexTrial_RetailEventHandler handler);
+
+
+        void remove_Retail(__evvavexTrial_RetailEventHandler handler);
+
+
+        void add_UserDecline(__evvavexTrial_UserDeclineEventHandler handler);
+
+
+        void remove_UserDecline(__evvavexTrial_UserDeclineEventHandler handler);
+
+
+        void add_DateSetBack(__evvavexTrial_DateSetBackEventHandler handler);
+
+
+        void remove_DateSetBack(__evvavexTrial_DateSetBackEventHandler handler);
+
+
+        void add_Begin(__evvavexTrial_BeginEventHandler handler);
+
+
+        void remove_Begin(__evvavexTrial_BeginEventHandler handler);
+
+
+        void add_Invalid(__evvavexTrial_InvalidEventHandler handler);
+
+
+        void remove_Invalid(__evvavexTrial_InvalidEventHandler handler);
+
+
+        void add_Expired(__evvavexTrial_ExpiredEventHandler handler);
+
+
+        void remove_Expired(__evvavexTrial_ExpiredEventHandler handler);
+
+
+        void add_Created(__evvavexTrial_CreatedEventHandler handler);
+
+
+        void remove_Created(__evvavexTrial_CreatedEventHandler handler);
+
+
+        void add_Initialize(__evvavexTrial_InitializeEventHandler handler);
+
+
+        void remove_Initialize(__evvavexTrial_InitializeEventHandler handler);
+
+
+        void add_ActionCode(__evvavexTrial_ActionCodeEventHandler handler);
+
+
+        void remove_ActionCode(__evvavexTrial_ActionCodeEventHandler handler);
+
+
+        void add_BeforeShow(__evvavexTrial_BeforeShowEventHandler handler);
+
+
+        void remove_BeforeShow(__evvavexTrial_BeforeShowEventHandler handler);
+    }
 }

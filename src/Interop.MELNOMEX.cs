@@ -157,6 +157,231 @@ namespace MELNOMEX {
   }
   
   /// <summary>
+  ///EventProvider implementation for __evvavexTrial.
+  ///</summary>
+  internal sealed class __evvavexTrial_EventProvider : MELNOMEX.__evvavexTrial_Event, System.IDisposable {
+    /// <summary>
+    /// Set once by the constructor; every connection point is looked up from it.
+    /// </summary>
+    private UCOMIConnectionPointContainer m_ConnectionPointContainer;
+    private System.Collections.ArrayList m_aEventSinkHelpers;
+    private UCOMIConnectionPoint m_ConnectionPoint;
+    /// <summary>
+    /// Runs lazily under the lock, on the first add_ and again after the last handler was removed
+    /// and the connection point released.
+    /// </summary>
+    private void Init() {
+      UCOMIConnectionPoint tmp;
+      System.Guid g = typeof(MELNOMEX.__evvavexTrial).GUID;
+      this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
+      this.m_ConnectionPoint = tmp;
+      m_aEventSinkHelpers = new System.Collections.ArrayList();
+      return;
+    }
+    
+    /// <summary>
+    /// The path every add_ takes: a new helper and its own Advise call per handler, with set
+    /// storing the handler in that event's delegate.
+    /// </summary>
+    private void AddHandler(System.Action<MELNOMEX.__evvavexTrial_SinkHelper> set) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        if ((m_ConnectionPoint == null)) {
+          Init();
+        }
+        MELNOMEX.__evvavexTrial_SinkHelper helper = new MELNOMEX.__evvavexTrial_SinkHelper();
+        int cookie = 0;
+        m_ConnectionPoint.Advise(helper, out cookie);
+        helper.m_dwCookie = cookie;
+        set(helper);
+        m_aEventSinkHelpers.Add(helper);
+      }finally {
+        System.Threading.Monitor.Exit(this);
+      }
+      return;
+    }
+    
+    /// <summary>
+    /// The path every remove_ takes: the first helper whose delegate for that event, read by get,
+    /// equals the handler is removed and unadvised; with none left the connection point is
+    /// released and nulled.
+    /// </summary>
+    private void RemoveHandler(System.Func<MELNOMEX.__evvavexTrial_SinkHelper, System.Delegate> get, System.Delegate handler) {
+      System.Threading.Monitor.Enter(this);
+      try {
+        int tmp = m_aEventSinkHelpers.Count;
+        for (
+        int i = 0; (i < tmp); i = (i + 1)) {
+          MELNOMEX.__evvavexTrial_SinkHelper helper = ((MELNOMEX.__evvavexTrial_SinkHelper)(m_aEventSinkHelpers[i]));
+          System.Delegate current = get(helper);
+          if ((((current != null) 
+                      && (current.Equals(handler) == true)) 
+                      == true)) {
+            m_aEventSinkHelpers.RemoveAt(i);
+            m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+            if ((tmp == 1)) {
+              System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+              m_ConnectionPoint = null;
+              m_aEventSinkHelpers = null;
+            }
+            break;
+          }
+        }
+      }finally {
+        System.Threading.Monitor.Exit(this);
+      }
+      return;
+    }
+    
+    public void add_Purchase(MELNOMEX.__evvavexTrial_PurchaseEventHandler handler) {
+      AddHandler(helper => helper.m_PurchaseDelegate = handler);
+    }
+    
+    public void remove_Purchase(MELNOMEX.__evvavexTrial_PurchaseEventHandler handler) {
+      RemoveHandler(helper => helper.m_PurchaseDelegate, handler);
+    }
+    
+    public void add_CreateLicense(MELNOMEX.__evvavexTrial_CreateLicenseEventHandler handler) {
+      AddHandler(helper => helper.m_CreateLicenseDelegate = handler);
+    }
+    
+    public void remove_CreateLicense(MELNOMEX.__evvavexTrial_CreateLicenseEventHandler handler) {
+      RemoveHandler(helper => helper.m_CreateLicenseDelegate, handler);
+    }
+    
+    public void add_Reset(MELNOMEX.__evvavexTrial_ResetEventHandler handler) {
+      AddHandler(helper => helper.m_ResetDelegate = handler);
+    }
+    
+    public void remove_Reset(MELNOMEX.__evvavexTrial_ResetEventHandler handler) {
+      RemoveHandler(helper => helper.m_ResetDelegate, handler);
+    }
+    
+    public void add_Extended(MELNOMEX.__evvavexTrial_ExtendedEventHandler handler) {
+      AddHandler(helper => helper.m_ExtendedDelegate = handler);
+    }
+    
+    public void remove_Extended(MELNOMEX.__evvavexTrial_ExtendedEventHandler handler) {
+      RemoveHandler(helper => helper.m_ExtendedDelegate, handler);
+    }
+    
+    public void add_Removed(MELNOMEX.__evvavexTrial_RemovedEventHandler handler) {
+      AddHandler(helper => helper.m_RemovedDelegate = handler);
+    }
+    
+    public void remove_Removed(MELNOMEX.__evvavexTrial_RemovedEventHandler handler) {
+      RemoveHandler(helper => helper.m_RemovedDelegate, handler);
+    }
+    
+    public void add_Converted(MELNOMEX.__evvavexTrial_ConvertedEventHandler handler) {
+      AddHandler(helper => helper.m_ConvertedDelegate = handler);
+    }
+    
+    public void remove_Converted(MELNOMEX.__evvavexTrial_ConvertedEventHandler handler) {
+      RemoveHandler(helper => helper.m_ConvertedDelegate, handler);
+    }
+    
+    public void add_BadUnlock(MELNOMEX.__evvavexTrial_BadUnlockEventHandler handler) {
+      AddHandler(helper => helper.m_BadUnlockDelegate = handler);
+    }
+    
+    public void remove_BadUnlock(MELNOMEX.__evvavexTrial_BadUnlockEventHandler handler) {
+      RemoveHandler(helper => helper.m_BadUnlockDelegate, handler);
+    }
+    
+    public void add_Retail(MELNOMEX.__evvavexTrial_RetailEventHandler handler) {
+      AddHandler(helper => helper.m_RetailDelegate = handler);
+    }
+    
+    public void remove_Retail(MELNOMEX.__evvavexTrial_RetailEventHandler handler) {
+      RemoveHandler(helper => helper.m_RetailDelegate, handler);
+    }
+    
+    public void add_UserDecline(MELNOMEX.__evvavexTrial_UserDeclineEventHandler handler) {
+      AddHandler(helper => helper.m_UserDeclineDelegate = handler);
+    }
+    
+    public void remove_UserDecline(MELNOMEX.__evvavexTrial_UserDeclineEventHandler handler) {
+      RemoveHandler(helper => helper.m_UserDeclineDelegate, handler);
+    }
+    
+    public void add_DateSetBack(MELNOMEX.__evvavexTrial_DateSetBackEventHandler handler) {
+      AddHandler(helper => helper.m_DateSetBackDelegate = handler);
+    }
+    
+    public void remove_DateSetBack(MELNOMEX.__evvavexTrial_DateSetBackEventHandler handler) {
+      RemoveHandler(helper => helper.m_DateSetBackDelegate, handler);
+    }
+    
+    public void add_Begin(MELNOMEX.__evvavexTrial_BeginEventHandler handler) {
+      AddHandler(helper => helper.m_BeginDelegate = handler);
+    }
+    
+    public void remove_Begin(MELNOMEX.__evvavexTrial_BeginEventHandler handler) {
+      RemoveHandler(helper => helper.m_BeginDelegate, handler);
+    }
+    
+    public void add_Invalid(MELNOMEX.__evvavexTrial_InvalidEventHandler handler) {
+      AddHandler(helper => helper.m_InvalidDelegate = handler);
+    }
+    
+    public void remove_Invalid(MELNOMEX.__evvavexTrial_InvalidEventHandler handler) {
+      RemoveHandler(helper => helper.m_InvalidDelegate, handler);
+    }
+    
+    public void add_Expired(MELNOMEX.__evvavexTrial_ExpiredEventHandler handler) {
+      AddHandler(helper => helper.m_ExpiredDelegate = handler);
+    }
+    
+    public void remove_Expired(MELNOMEX.__evvavexTrial_ExpiredEventHandler handler) {
+      RemoveHandler(helper => helper.m_ExpiredDelegate, handler);
+    }
+    
+    public void add_Created(MELNOMEX.__evvavexTrial_CreatedEventHandler handler) {
+      AddHandler(helper => helper.m_CreatedDelegate = handler);
+    }
+    
+    public void remove_Created(MELNOMEX.__evvavexTrial_CreatedEventHandler handler) {
+      RemoveHandler(helper => helper.m_CreatedDelegate, handler);
+    }
+    
+    public void add_Initialize(MELNOMEX.__evvavexTrial_InitializeEventHandler handler) {
+      AddHandler(helper => helper.m_InitializeDelegate = handler);
+    }
+    
+    public void remove_Initialize(MELNOMEX.__evvavexTrial_InitializeEventHandler handler) {
+      RemoveHandler(helper => helper.m_InitializeDelegate, handler);
+    }
+    
+    public void add_ActionCode(MELNOMEX.__evvavexTrial_ActionCodeEventHandler handler) {
+      AddHandler(helper => helper.m_ActionCodeDelegate = handler);
+    }
+    
+    public void remove_ActionCode(MELNOMEX.__evvavexTrial_ActionCodeEventHandler handler) {
+      RemoveHandler(helper => helper.m_ActionCodeDelegate, handler);
+    }
+    
+    public void add_BeforeShow(MELNOMEX.__evvavexTrial_BeforeShowEventHandler handler) {
+      AddHandler(helper => helper.m_BeforeShowDelegate = handler);
+    }
+    
+    public void remove_BeforeShow(MELNOMEX.__evvavexTrial_BeforeShowEventHandler handler) {
+      RemoveHandler(helper => helper.m_BeforeShowDelegate, handler);
+    }
+    
+    /// <summary>
+    /// No COM call is made here; the cast throws if the container lacks the interface.
+    /// </summary>
+    public __evvavexTrial_EventProvider(object container) {
+      m_ConnectionPointContainer = ((UCOMIConnectionPointContainer)(container));
+    }
+    
+    public void Dispose() {
+      System.GC.SuppressFinalize(this);
+    }
+  }
+  
+  /// <summary>
   ///Helper object to sink events from __evvavexTrial.
   ///</summary>
   [ClassInterface(ClassInterfaceType.None)]

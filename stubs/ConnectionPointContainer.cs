@@ -25,16 +25,10 @@ namespace MELNOMEX.Stubs
         }
 
         /// <summary>How many connection points FindConnectionPoint has handed out.</summary>
-        public int Lookups
-        {
-            get { return Volatile.Read(ref lookups); }
-        }
+        public int Lookups => Volatile.Read(ref lookups);
 
         /// <summary>How many of them are not yet released.</summary>
-        public int OpenPoints
-        {
-            get { return Volatile.Read(ref openPoints); }
-        }
+        public int OpenPoints => Volatile.Read(ref openPoints);
 
         /// <summary>How many sinks are advised.</summary>
         public int Advised
@@ -42,10 +36,7 @@ namespace MELNOMEX.Stubs
             get { lock (sinks) return sinks.Count; }
         }
 
-        internal Guid Source
-        {
-            get { return source.GUID; }
-        }
+        internal Guid Source => source.GUID;
 
         public void FindConnectionPoint(ref Guid riid, out UCOMIConnectionPoint ppCP)
         {

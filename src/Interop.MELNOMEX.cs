@@ -114,6 +114,11 @@ namespace MELNOMEX {
     public void remove_Status(MELNOMEX.__evvavexBuy_StatusEventHandler handler) {
 		System.Threading.Monitor.Enter(this);
       try {
+        // No list before the first add_Status or after the last handler was removed: nothing to
+        // remove.
+        if ((m_aEventSinkHelpers == null)) {
+          return;
+        }
         // Count before removal: a value of 1 means the list will be empty after this removal.
         int tmp = m_aEventSinkHelpers.Count;
         for (
@@ -152,6 +157,22 @@ namespace MELNOMEX {
     }
     
     public void Dispose() {
+		System.Threading.Monitor.Enter(this);
+      try {
+        // Unadvises every helper still advised and releases the connection point, as removing
+        // the last handler does.
+        if ((m_ConnectionPoint != null)) {
+          for (
+          int i = 0; (i < m_aEventSinkHelpers.Count); i = (i + 1)) {
+            m_ConnectionPoint.Unadvise(((MELNOMEX.__evvavexBuy_SinkHelper)(m_aEventSinkHelpers[i])).m_dwCookie);
+          }
+          System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+          m_ConnectionPoint = null;
+          m_aEventSinkHelpers = null;
+        }
+      }finally {
+		System.Threading.Monitor.Exit(this);
+      }
       System.GC.SuppressFinalize(this);
     }
   }
@@ -209,6 +230,9 @@ namespace MELNOMEX {
     private void RemoveHandler(System.Func<MELNOMEX.__evvavexTrial_SinkHelper, System.Delegate> get, System.Delegate handler) {
       System.Threading.Monitor.Enter(this);
       try {
+        if ((m_aEventSinkHelpers == null)) {
+          return;
+        }
         int tmp = m_aEventSinkHelpers.Count;
         for (
         int i = 0; (i < tmp); i = (i + 1)) {
@@ -377,6 +401,22 @@ namespace MELNOMEX {
     }
     
     public void Dispose() {
+      System.Threading.Monitor.Enter(this);
+      try {
+        // Unadvises every helper still advised and releases the connection point, as removing
+        // the last handler does.
+        if ((m_ConnectionPoint != null)) {
+          for (
+          int i = 0; (i < m_aEventSinkHelpers.Count); i = (i + 1)) {
+            m_ConnectionPoint.Unadvise(((MELNOMEX.__evvavexTrial_SinkHelper)(m_aEventSinkHelpers[i])).m_dwCookie);
+          }
+          System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+          m_ConnectionPoint = null;
+          m_aEventSinkHelpers = null;
+        }
+      }finally {
+        System.Threading.Monitor.Exit(this);
+      }
       System.GC.SuppressFinalize(this);
     }
   }

@@ -73,12 +73,27 @@ namespace MELNOMEX.Tests
             Assert.Equal(0, calls);
             Assert.Equal(0, component.Advised);
             Assert.Equal(0, component.OpenPoints);
+            events.remove_Status(handler);
 
             events.add_Status(handler);
             RaiseStatus("x");
             Assert.Equal(1, calls);
             Assert.Equal(2, component.Lookups);
             Assert.Equal(1, component.OpenPoints);
+        }
+
+        [Fact]
+        public void DisposeUnadvisesEveryHandlerAndReleasesTheConnectionPoint()
+        {
+            int calls = 0;
+            events.add_Status((ref string a) => calls++);
+            events.add_Status((ref string a) => calls++);
+
+            ((System.IDisposable)events).Dispose();
+            RaiseStatus("x");
+            Assert.Equal(0, calls);
+            Assert.Equal(0, component.Advised);
+            Assert.Equal(0, component.OpenPoints);
         }
     }
 }

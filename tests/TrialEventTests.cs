@@ -97,6 +97,21 @@ namespace MELNOMEX.Tests
             Assert.Equal(0, component.Advised);
             Assert.Equal(0, component.OpenPoints);
             Assert.Equal(1, component.Lookups);
+            events.remove_Purchase(onPurchase);
+        }
+
+        [Fact]
+        public void DisposeUnadvisesEveryHandlerAndReleasesTheConnectionPoint()
+        {
+            int expired = 0;
+            events.add_Expired(() => expired++);
+            events.add_Reset(() => { });
+
+            ((System.IDisposable)events).Dispose();
+            component.Raise<__evvavexTrial>(sink => sink.Expired());
+            Assert.Equal(0, expired);
+            Assert.Equal(0, component.Advised);
+            Assert.Equal(0, component.OpenPoints);
         }
     }
 }

@@ -9,7 +9,7 @@ namespace MELNOMEX
     /// code. The GUID must match the registered class or creation fails, and the doubled NUL ends
     /// the source-interface list.
     /// </summary>
-    [ComImport, Guid("D2A4B7E7-07BD-11D3-96E5-00A024D5833D"), TypeLibType(2), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("MELNOMEX.__evvavexBuy\0\0")]
+    [ComImport, Guid("D2A4B7E7-07BD-11D3-96E5-00A024D5833D"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("MELNOMEX.__evvavexBuy\0\0")]
     public class evvavexBuyClass : _evvavexBuy, evvavexBuy, __evvavexBuy_Event
     {
         /// <summary>

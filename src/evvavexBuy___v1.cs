@@ -10,16 +10,16 @@ namespace MELNOMEX
     /// in this file must match the type library, and the GUID must stay as written or the runtime
     /// cannot obtain this interface from the object.
     /// </summary>
-    [ComImport, Guid("6BC77B4D-66C2-11D3-96E8-00A024D5833D"), TypeLibType((short)0x10)]
+    [ComImport, Guid("6BC77B4D-66C2-11D3-96E8-00A024D5833D"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface evvavexBuy___v1
     {
         /// <summary>
-        /// LastErr carries TypeLibFunc 0x440, unlike the plain string properties; the get and set
+        /// LastErr carries FHidden and FNonBrowsable, unlike the plain string properties; the get and set
         /// are declared together and must stay in this order, because each accessor takes its own
         /// vtable slot.
         /// </summary>
         [DispId(1073938432)]
-        cLastError LastErr { [DispId(1073938432)] [TypeLibFunc((short)0x440)] [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1073938432)] [param: In, MarshalAs(UnmanagedType.Interface)] [TypeLibFunc((short)0x440)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        cLastError LastErr { [DispId(1073938432)] [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)] [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1073938432)] [param: In, MarshalAs(UnmanagedType.Interface)] [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
 
 
         /// <summary>
@@ -302,11 +302,11 @@ namespace MELNOMEX
 
 
         /// <summary>
-        /// Both accessors carry TypeLibFunc 0x40, which sets this property apart from the other
+        /// Both accessors carry FHidden, which sets this property apart from the other
         /// string properties; keep both attributes when editing.
         /// </summary>
         [DispId(1745027073)]
-        string ProofOfPurchase { [DispId(1745027073), TypeLibFunc((short)0x40)] [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027073), TypeLibFunc((short)0x40)] [param: In, MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        string ProofOfPurchase { [DispId(1745027073), TypeLibFunc(TypeLibFuncFlags.FHidden)] [return: MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] get; [DispId(1745027073), TypeLibFunc(TypeLibFuncFlags.FHidden)] [param: In, MarshalAs(UnmanagedType.BStr)] [MethodImpl(MethodImplOptions.InternalCall)] set; }
 
 
         /// <summary>

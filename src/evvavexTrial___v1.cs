@@ -11,7 +11,7 @@ namespace MELNOMEX
     /// or reordering a member silently calls the wrong native method. The TypeLibType value is the
     /// Hidden flag and only affects what browsing tools show.
     /// </summary>
-    [Guid("D2A4B7E9-07BD-11D3-96E5-00A024D5833D"), TypeLibType((short)0x0010)]
+    [Guid("D2A4B7E9-07BD-11D3-96E5-00A024D5833D"), TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComImport]
     public interface evvavexTrial___v1
     {
@@ -46,11 +46,10 @@ namespace MELNOMEX
         [DispId(0x40030002)]
         bool m_DLL_OCX
         {
-            // TypeLibFunc 0x0440 combines the Hidden (0x0040) and NonBrowsable (0x0400) flags.
             // These flags only hide the member from browsers and do not change how calls are made.
-            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030002), TypeLibFunc((short)0x0440)]
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030002), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             get;
-            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030002), TypeLibFunc((short)0x0440)]
+            [MethodImpl(MethodImplOptions.InternalCall), DispId(0x40030002), TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [param: In]
             set;
         }
@@ -368,10 +367,10 @@ namespace MELNOMEX
         }
 
         /// <summary>
-        /// TypeLibFunc 0x0040 is the Hidden flag alone. RunsLeft stays callable like any other
+        /// Hidden only: RunsLeft stays callable like any other
         /// member.
         /// </summary>
-        [DispId(0x60030035), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)0x0040)]
+        [DispId(0x60030035), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         int RunsLeft();
         [DispId(0x60030036), MethodImpl(MethodImplOptions.InternalCall)]
         TrialStates ShowRegister();
@@ -558,10 +557,10 @@ namespace MELNOMEX
         }
 
         /// <summary>
-        /// Hidden from browsers by the same 0x0040 flag. The result is marshalled as IDispatch and
+        /// Hidden from browsers by the same flag. The result is marshalled as IDispatch and
         /// arrives as a COM object reference.
         /// </summary>
-        [DispId(0x6003003E), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc((short)0x0040)]
+        [DispId(0x6003003E), MethodImpl(MethodImplOptions.InternalCall), TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         object defPicture();
 

@@ -8,10 +8,10 @@ namespace MELNOMEX
 	/// <summary>
 	/// Declarations run in vtable order, so adding, removing or reordering members shifts every
 	/// later slot and calls the wrong native method. No InterfaceType is given, so the interface is
-	/// treated as dual and the IDispatch slots come before the first member. Flag 16 is FHidden,
-	/// which hides the type from type-library browsers.
+	/// treated as dual and the IDispatch slots come before the first member. FHidden hides the type
+	/// from type-library browsers.
 	/// </summary>
-	[ComImport, TypeLibType((short) 16), Guid("6BC77B4F-66C2-11D3-96E8-00A024D5833D")]
+	[ComImport, TypeLibType(TypeLibTypeFlags.FHidden), Guid("6BC77B4F-66C2-11D3-96E8-00A024D5833D")]
 	public interface evvavexTrial___v2
 	{
 		/// <summary>
@@ -43,14 +43,14 @@ namespace MELNOMEX
 		[DispId(1073938434)]
 		bool m_DLL_OCX
 		{
-			// 1088 is FHidden plus FNonBrowsable, so this accessor stays callable but is kept out
+			// FHidden plus FNonBrowsable, so this accessor stays callable but is kept out
 			// of browsers and property lists.
-			[TypeLibFunc((short) 1088)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 			[DispId(1073938434)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			get;
 			[param: In]
-			[TypeLibFunc((short) 1088)]
+			[TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
 			[DispId(1073938434)]
 			[MethodImpl(MethodImplOptions.InternalCall)]
 			set;
@@ -474,9 +474,9 @@ namespace MELNOMEX
 		}
 
 		/// <summary>
-		/// 64 is FHidden: the method is callable but left out of browsers.
+		/// FHidden: the method is callable but left out of browsers.
 		/// </summary>
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[DispId(1610809397)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		int RunsLeft();
@@ -712,7 +712,7 @@ namespace MELNOMEX
 		/// <summary>
 		/// Hidden like RunsLeft. The object returned is typed only as IDispatch.
 		/// </summary>
-		[TypeLibFunc((short) 64)]
+		[TypeLibFunc(TypeLibFuncFlags.FHidden)]
 		[return: MarshalAs(UnmanagedType.IDispatch)]
 		[DispId(1610809406)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

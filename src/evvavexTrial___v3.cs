@@ -8,11 +8,11 @@ namespace MELNOMEX
     /// With ComImport and no InterfaceType attribute, the runtime treats this as a dual interface.
     /// Early-bound calls go through the vtable in declaration order, not by DispId, so members must
     /// stay in exactly this order. A new member can only go at the end, and only where the native
-    /// component has that slot. TypeLibType 16 is TypeLibTypeFlags.FHidden, which hides the
+    /// component has that slot. TypeLibTypeFlags.FHidden hides the
     /// interface from type-library browsers without changing how it is called. The Guid must equal
     /// the native interface ID, or the cast from the COM object fails with InvalidCastException.
     /// </summary>
-    [TypeLibType(((short)(16)))]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [Guid("9115B8CD-2C07-11D4-96EC-00A024D5833D")]
     [ComImport()]
     public interface evvavexTrial___v3
@@ -54,14 +54,14 @@ namespace MELNOMEX
         [DispId(1073938434)]
         bool m_DLL_OCX
         {
-            // TypeLibFunc 1088 is FNonBrowsable plus FHidden (1024 + 64). The accessor stays
+            // FNonBrowsable plus FHidden: the accessor stays
             // callable through this interface but is hidden from type-library browsers.
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(1088)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [DispId(1073938434)]
             get;
             [MethodImpl(MethodImplOptions.InternalCall)]
-            [TypeLibFunc(((short)(1088)))]
+            [TypeLibFunc(TypeLibFuncFlags.FHidden | TypeLibFuncFlags.FNonBrowsable)]
             [DispId(1073938434)]
             [param: In()]
             set;
@@ -490,11 +490,11 @@ namespace MELNOMEX
         }
         
         /// <summary>
-        /// TypeLibFunc 64 is FHidden. RunsLeft is hidden from type-library browsers but still
+        /// FHidden: RunsLeft is hidden from type-library browsers but still
         /// callable through this interface.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [DispId(1610809397)]
         int RunsLeft();
         
@@ -745,11 +745,11 @@ namespace MELNOMEX
         }
         
         /// <summary>
-        /// TypeLibFunc 64 is FHidden, so defPicture is hidden from browsers but callable. The
+        /// FHidden: defPicture is hidden from browsers but callable. The
         /// result is an IDispatch pointer, typed object here.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
-        [TypeLibFunc(((short)(64)))]
+        [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         [return: MarshalAs(UnmanagedType.IDispatch)]
         [DispId(1610809406)]
         object defPicture();

@@ -270,7 +270,7 @@ namespace MELNOMEX
         [return: MarshalAs(UnmanagedType.BStr)]
         string get_Signature();
         [DispId(0x6803001A), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
-        void set_Signature([In, Out, MarshalAs(UnmanagedType.BStr)] ref string p0);
+        void set_Signature([In, Out, MarshalAs(UnmanagedType.BStr)] ref string value);
 
         [DispId(0x68030019)]
         CheckStyles Popup
@@ -776,7 +776,7 @@ namespace MELNOMEX
         [DispId(0x68030047), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
         int get_Counter([param: In] int Index);
         [DispId(0x68030047), SpecialName, MethodImpl(MethodImplOptions.InternalCall)]
-        void set_Counter([param: In] int Index, [param: In] int p1);
+        void set_Counter([param: In] int Index, [param: In] int value);
 
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x6003005D)]
         void SetUsage([param: In] int Amount);

@@ -353,7 +353,7 @@ namespace MELNOMEX
 		[SpecialName]
 		[DispId(1745027098)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void set_Signature([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string p0);
+		void set_Signature([In] [Out] [MarshalAs(UnmanagedType.BStr)] ref string value);
 
 		[DispId(1745027097)]
 		CheckStyles Popup
@@ -976,7 +976,7 @@ namespace MELNOMEX
 		[SpecialName]
 		[DispId(1745027143)]
 		[MethodImpl(MethodImplOptions.InternalCall)]
-		void set_Counter([In] int Index, [In] int p1);
+		void set_Counter([In] int Index, [In] int value);
 
 		[DispId(1610809437)]
 		[MethodImpl(MethodImplOptions.InternalCall)]

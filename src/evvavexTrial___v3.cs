@@ -368,7 +368,7 @@ namespace MELNOMEX
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1745027098)]
         [SpecialName()]
-        void set_Signature([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string p0);
+        void set_Signature([In()] [Out()] [MarshalAs(UnmanagedType.BStr)] ref string value);
         
         [DispId(1745027097)]
         CheckStyles Popup
@@ -1018,12 +1018,12 @@ namespace MELNOMEX
         
         /// <summary>
         /// The index comes first and the new value last, following the COM rule for indexed
-        /// property setters. Swapping the arguments writes Index as the value at slot p1.
+        /// property setters. Swapping the arguments writes Index into the counter that value names.
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1745027143)]
         [SpecialName()]
-        void set_Counter([In()] int Index, [In()] int p1);
+        void set_Counter([In()] int Index, [In()] int value);
         
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(1610809437)]

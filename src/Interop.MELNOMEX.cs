@@ -25,12 +25,11 @@ namespace MELNOMEX {
     public void Status(ref string a) {
       // add_Status advises the helper before it sets the delegate, so a call that arrives in
       // between finds null and is dropped, not thrown.
-      if ((m_StatusDelegate != null)) {
+      if (m_StatusDelegate != null) {
         // The argument is by ref, so any change the handler makes to it goes back to the
         // component.
         m_StatusDelegate(ref a);
       }
-      return;
     }
     
     /// <summary>
@@ -57,35 +56,32 @@ namespace MELNOMEX {
     /// removed and the connection point released.
     /// </summary>
     private void Init() {
-      UCOMIConnectionPoint tmp;
       {
       	System.Guid g = System.Guid.Empty;
 	// Guid(byte[]) takes exactly 16 bytes; the count and the order must stay as they are, or a
 	// different connection point is looked up.
-	byte[] az3a = new byte[16];
-	  az3a[0] = 204;
-	  az3a[1] = 184;
-	  az3a[2] = 21;
-	  az3a[3] = 145;
-	  az3a[4] = 7;
-	  az3a[5] = 44;
-	  az3a[6] = 212;
-	  az3a[7] = 17;
-	  az3a[8] = 150;
-	  az3a[9] = 236;
-	  az3a[10] = 0;
-	  az3a[11] = 160;
-	  az3a[12] = 36;
-	  az3a[13] = 213;
-	  az3a[14] = 131;
-	  az3a[15] = 61;
-	  g = new System.Guid(az3a);
-	  this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
+	byte[] guidBytes = new byte[16];
+	  guidBytes[0] = 204;
+	  guidBytes[1] = 184;
+	  guidBytes[2] = 21;
+	  guidBytes[3] = 145;
+	  guidBytes[4] = 7;
+	  guidBytes[5] = 44;
+	  guidBytes[6] = 212;
+	  guidBytes[7] = 17;
+	  guidBytes[8] = 150;
+	  guidBytes[9] = 236;
+	  guidBytes[10] = 0;
+	  guidBytes[11] = 160;
+	  guidBytes[12] = 36;
+	  guidBytes[13] = 213;
+	  guidBytes[14] = 131;
+	  guidBytes[15] = 61;
+	  g = new System.Guid(guidBytes);
+	  this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out this.m_ConnectionPoint);
 	}
-      this.m_ConnectionPoint = tmp;
       // A fresh list replaces the one that remove_Status set to null.
       m_aEventSinkHelpers = new System.Collections.ArrayList();
-      return;
     }
     
     /// <summary>
@@ -96,19 +92,16 @@ namespace MELNOMEX {
 		// Locks on this instance so that adding and removing handlers never interleave.
 		System.Threading.Monitor.Enter(this);
       try {
-        if ((m_ConnectionPoint == null)) {
+        if (m_ConnectionPoint == null) {
           Init();
         }
         MELNOMEX.__evvavexBuy_SinkHelper helper = new MELNOMEX.__evvavexBuy_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(helper, out cookie);
-        helper.m_dwCookie = cookie;
+        m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
         helper.m_StatusDelegate = handler;
         m_aEventSinkHelpers.Add(helper);
       }finally {
 		System.Threading.Monitor.Exit(this);
       }
-      return;
     }
     
     public void remove_Status(MELNOMEX.__evvavexBuy_StatusEventHandler handler) {
@@ -116,24 +109,21 @@ namespace MELNOMEX {
       try {
         // No list before the first add_Status or after the last handler was removed: nothing to
         // remove.
-        if ((m_aEventSinkHelpers == null)) {
+        if (m_aEventSinkHelpers == null) {
           return;
         }
         // Count before removal: a value of 1 means the list will be empty after this removal.
-        int tmp = m_aEventSinkHelpers.Count;
-        for (
-        int i = 0; (i < tmp); i = (i + 1)) {
+        int count = m_aEventSinkHelpers.Count;
+        for (int i = 0; i < count; i++) {
           MELNOMEX.__evvavexBuy_SinkHelper helper = ((MELNOMEX.__evvavexBuy_SinkHelper)(m_aEventSinkHelpers[i]));
           // Delegate equality compares target and method, so a new delegate built for the same
           // method still matches. Only the first match is removed.
-          if ((((helper.m_StatusDelegate != null) 
-                      && (helper.m_StatusDelegate.Equals(handler) == true)) 
-                      == true)) {
+          if (helper.m_StatusDelegate != null && helper.m_StatusDelegate.Equals(handler)) {
             // RemoveAt shifts later entries, but the loop breaks right after, so no index is
             // skipped.
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-            if ((tmp == 1)) {
+            if (count == 1) {
               // With no handlers left, the connection point is released and nulled, so the next
               // add_Status runs Init again.
               System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -146,7 +136,6 @@ namespace MELNOMEX {
       }finally {
 		System.Threading.Monitor.Exit(this);
       }
-      return;
     }
     
     /// <summary>
@@ -161,9 +150,8 @@ namespace MELNOMEX {
       try {
         // Unadvises every helper still advised and releases the connection point, as removing
         // the last handler does.
-        if ((m_ConnectionPoint != null)) {
-          for (
-          int i = 0; (i < m_aEventSinkHelpers.Count); i = (i + 1)) {
+        if (m_ConnectionPoint != null) {
+          for (int i = 0; i < m_aEventSinkHelpers.Count; i++) {
             m_ConnectionPoint.Unadvise(((MELNOMEX.__evvavexBuy_SinkHelper)(m_aEventSinkHelpers[i])).m_dwCookie);
           }
           System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -192,12 +180,9 @@ namespace MELNOMEX {
     /// and the connection point released.
     /// </summary>
     private void Init() {
-      UCOMIConnectionPoint tmp;
       System.Guid g = typeof(MELNOMEX.__evvavexTrial).GUID;
-      this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out tmp);
-      this.m_ConnectionPoint = tmp;
+      this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out this.m_ConnectionPoint);
       m_aEventSinkHelpers = new System.Collections.ArrayList();
-      return;
     }
     
     /// <summary>
@@ -207,19 +192,16 @@ namespace MELNOMEX {
     private void AddHandler(System.Action<MELNOMEX.__evvavexTrial_SinkHelper> set) {
       System.Threading.Monitor.Enter(this);
       try {
-        if ((m_ConnectionPoint == null)) {
+        if (m_ConnectionPoint == null) {
           Init();
         }
         MELNOMEX.__evvavexTrial_SinkHelper helper = new MELNOMEX.__evvavexTrial_SinkHelper();
-        int cookie = 0;
-        m_ConnectionPoint.Advise(helper, out cookie);
-        helper.m_dwCookie = cookie;
+        m_ConnectionPoint.Advise(helper, out helper.m_dwCookie);
         set(helper);
         m_aEventSinkHelpers.Add(helper);
       }finally {
         System.Threading.Monitor.Exit(this);
       }
-      return;
     }
     
     /// <summary>
@@ -230,20 +212,17 @@ namespace MELNOMEX {
     private void RemoveHandler(System.Func<MELNOMEX.__evvavexTrial_SinkHelper, System.Delegate> get, System.Delegate handler) {
       System.Threading.Monitor.Enter(this);
       try {
-        if ((m_aEventSinkHelpers == null)) {
+        if (m_aEventSinkHelpers == null) {
           return;
         }
-        int tmp = m_aEventSinkHelpers.Count;
-        for (
-        int i = 0; (i < tmp); i = (i + 1)) {
+        int count = m_aEventSinkHelpers.Count;
+        for (int i = 0; i < count; i++) {
           MELNOMEX.__evvavexTrial_SinkHelper helper = ((MELNOMEX.__evvavexTrial_SinkHelper)(m_aEventSinkHelpers[i]));
           System.Delegate current = get(helper);
-          if ((((current != null) 
-                      && (current.Equals(handler) == true)) 
-                      == true)) {
+          if (current != null && current.Equals(handler)) {
             m_aEventSinkHelpers.RemoveAt(i);
             m_ConnectionPoint.Unadvise(helper.m_dwCookie);
-            if ((tmp == 1)) {
+            if (count == 1) {
               System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
               m_ConnectionPoint = null;
               m_aEventSinkHelpers = null;
@@ -254,7 +233,6 @@ namespace MELNOMEX {
       }finally {
         System.Threading.Monitor.Exit(this);
       }
-      return;
     }
     
     public void add_Purchase(MELNOMEX.__evvavexTrial_PurchaseEventHandler handler) {
@@ -405,9 +383,8 @@ namespace MELNOMEX {
       try {
         // Unadvises every helper still advised and releases the connection point, as removing
         // the last handler does.
-        if ((m_ConnectionPoint != null)) {
-          for (
-          int i = 0; (i < m_aEventSinkHelpers.Count); i = (i + 1)) {
+        if (m_ConnectionPoint != null) {
+          for (int i = 0; i < m_aEventSinkHelpers.Count; i++) {
             m_ConnectionPoint.Unadvise(((MELNOMEX.__evvavexTrial_SinkHelper)(m_aEventSinkHelpers[i])).m_dwCookie);
           }
           System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
@@ -522,60 +499,54 @@ namespace MELNOMEX {
     public void Purchase(ref int a) {
       // Each forwarder below drops the event when its delegate is null, so unassigned events are
       // ignored.
-      if ((m_PurchaseDelegate != null)) {
+      if (m_PurchaseDelegate != null) {
         m_PurchaseDelegate(ref a);
       }
-      return;
     }
     
     /// <summary>
     ///'CreateLicense' event forwarding method
     ///</summary>
     public void CreateLicense(ref string a) {
-      if ((m_CreateLicenseDelegate != null)) {
+      if (m_CreateLicenseDelegate != null) {
         m_CreateLicenseDelegate(ref a);
       }
-      return;
     }
     
     /// <summary>
     ///'Reset' event forwarding method
     ///</summary>
     public void Reset() {
-      if ((m_ResetDelegate != null)) {
+      if (m_ResetDelegate != null) {
         m_ResetDelegate();
       }
-      return;
     }
     
     /// <summary>
     ///'Extended' event forwarding method
     ///</summary>
     public void Extended(ref int a) {
-      if ((m_ExtendedDelegate != null)) {
+      if (m_ExtendedDelegate != null) {
         m_ExtendedDelegate(ref a);
       }
-      return;
     }
     
     /// <summary>
     ///'Removed' event forwarding method
     ///</summary>
     public void Removed() {
-      if ((m_RemovedDelegate != null)) {
+      if (m_RemovedDelegate != null) {
         m_RemovedDelegate();
       }
-      return;
     }
     
     /// <summary>
     ///'Converted' event forwarding method
     ///</summary>
     public void Converted() {
-      if ((m_ConvertedDelegate != null)) {
+      if (m_ConvertedDelegate != null) {
         m_ConvertedDelegate();
       }
-      return;
     }
     
     /// <summary>
@@ -583,50 +554,45 @@ namespace MELNOMEX {
     ///</summary>
     public void BadUnlock(ref bool a) {
       // The handler may set the flag; the new value goes back to the component.
-      if ((m_BadUnlockDelegate != null)) {
+      if (m_BadUnlockDelegate != null) {
         m_BadUnlockDelegate(ref a);
       }
-      return;
     }
     
     /// <summary>
     ///'Retail' event forwarding method
     ///</summary>
     public void Retail() {
-      if ((m_RetailDelegate != null)) {
+      if (m_RetailDelegate != null) {
         m_RetailDelegate();
       }
-      return;
     }
     
     /// <summary>
     ///'UserDecline' event forwarding method
     ///</summary>
     public void UserDecline() {
-      if ((m_UserDeclineDelegate != null)) {
+      if (m_UserDeclineDelegate != null) {
         m_UserDeclineDelegate();
       }
-      return;
     }
     
     /// <summary>
     ///'DateSetBack' event forwarding method
     ///</summary>
     public void DateSetBack() {
-      if ((m_DateSetBackDelegate != null)) {
+      if (m_DateSetBackDelegate != null) {
         m_DateSetBackDelegate();
       }
-      return;
     }
     
     /// <summary>
     ///'Begin' event forwarding method
     ///</summary>
     public void Begin() {
-      if ((m_BeginDelegate != null)) {
+      if (m_BeginDelegate != null) {
         m_BeginDelegate();
       }
-      return;
     }
     
     /// <summary>
@@ -634,40 +600,36 @@ namespace MELNOMEX {
     ///</summary>
     public void Invalid(ref int a, ref string b) {
       // Both values are by ref; changes made by the handler are returned.
-      if ((m_InvalidDelegate != null)) {
+      if (m_InvalidDelegate != null) {
         m_InvalidDelegate(ref a, ref b);
       }
-      return;
     }
     
     /// <summary>
     ///'Expired' event forwarding method
     ///</summary>
     public void Expired() {
-      if ((m_ExpiredDelegate != null)) {
+      if (m_ExpiredDelegate != null) {
         m_ExpiredDelegate();
       }
-      return;
     }
     
     /// <summary>
     ///'Created' event forwarding method
     ///</summary>
     public void Created() {
-      if ((m_CreatedDelegate != null)) {
+      if (m_CreatedDelegate != null) {
         m_CreatedDelegate();
       }
-      return;
     }
     
     /// <summary>
     ///'Initialize' event forwarding method
     ///</summary>
     public void Initialize() {
-      if ((m_InitializeDelegate != null)) {
+      if (m_InitializeDelegate != null) {
         m_InitializeDelegate();
       }
-      return;
     }
     
     /// <summary>
@@ -675,10 +637,9 @@ namespace MELNOMEX {
     ///</summary>
     public void ActionCode(ref MELNOMEX.RemoteActions a, ref string b, ref string c, ref int d, ref int e) {
       // All five values are by ref, so the handler can change any of them before they return.
-      if ((m_ActionCodeDelegate != null)) {
+      if (m_ActionCodeDelegate != null) {
         m_ActionCodeDelegate(ref a, ref b, ref c, ref d, ref e);
       }
-      return;
     }
     
     /// <summary>
@@ -687,10 +648,9 @@ namespace MELNOMEX {
     public void BeforeShow(ref object a) {
       // The object is by ref; the handler may replace it and the component receives the
       // replacement.
-      if ((m_BeforeShowDelegate != null)) {
+      if (m_BeforeShowDelegate != null) {
         m_BeforeShowDelegate(ref a);
       }
-      return;
     }
     
     /// <summary>

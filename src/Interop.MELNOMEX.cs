@@ -115,7 +115,7 @@ namespace MELNOMEX {
         // Count before removal: a value of 1 means the list will be empty after this removal.
         int count = m_aEventSinkHelpers.Count;
         for (int i = 0; i < count; i++) {
-          MELNOMEX.__evvavexBuy_SinkHelper helper = ((MELNOMEX.__evvavexBuy_SinkHelper)(m_aEventSinkHelpers[i]));
+          MELNOMEX.__evvavexBuy_SinkHelper helper = (MELNOMEX.__evvavexBuy_SinkHelper)m_aEventSinkHelpers[i];
           // Delegate equality compares target and method, so a new delegate built for the same
           // method still matches. Only the first match is removed.
           if (helper.m_StatusDelegate != null && helper.m_StatusDelegate.Equals(handler)) {
@@ -142,7 +142,7 @@ namespace MELNOMEX {
     /// No COM call is made here; the cast throws if the container lacks the interface.
     /// </summary>
     public __evvavexBuy_EventProvider(object container) {
-      m_ConnectionPointContainer = ((UCOMIConnectionPointContainer)(container));
+      m_ConnectionPointContainer = (UCOMIConnectionPointContainer)container;
     }
     
     public void Dispose() {
@@ -152,7 +152,7 @@ namespace MELNOMEX {
         // the last handler does.
         if (m_ConnectionPoint != null) {
           for (int i = 0; i < m_aEventSinkHelpers.Count; i++) {
-            m_ConnectionPoint.Unadvise(((MELNOMEX.__evvavexBuy_SinkHelper)(m_aEventSinkHelpers[i])).m_dwCookie);
+            m_ConnectionPoint.Unadvise(((MELNOMEX.__evvavexBuy_SinkHelper)m_aEventSinkHelpers[i]).m_dwCookie);
           }
           System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
           m_ConnectionPoint = null;
@@ -217,7 +217,7 @@ namespace MELNOMEX {
         }
         int count = m_aEventSinkHelpers.Count;
         for (int i = 0; i < count; i++) {
-          MELNOMEX.__evvavexTrial_SinkHelper helper = ((MELNOMEX.__evvavexTrial_SinkHelper)(m_aEventSinkHelpers[i]));
+          MELNOMEX.__evvavexTrial_SinkHelper helper = (MELNOMEX.__evvavexTrial_SinkHelper)m_aEventSinkHelpers[i];
           System.Delegate current = get(helper);
           if (current != null && current.Equals(handler)) {
             m_aEventSinkHelpers.RemoveAt(i);
@@ -375,7 +375,7 @@ namespace MELNOMEX {
     /// No COM call is made here; the cast throws if the container lacks the interface.
     /// </summary>
     public __evvavexTrial_EventProvider(object container) {
-      m_ConnectionPointContainer = ((UCOMIConnectionPointContainer)(container));
+      m_ConnectionPointContainer = (UCOMIConnectionPointContainer)container;
     }
     
     public void Dispose() {
@@ -385,7 +385,7 @@ namespace MELNOMEX {
         // the last handler does.
         if (m_ConnectionPoint != null) {
           for (int i = 0; i < m_aEventSinkHelpers.Count; i++) {
-            m_ConnectionPoint.Unadvise(((MELNOMEX.__evvavexTrial_SinkHelper)(m_aEventSinkHelpers[i])).m_dwCookie);
+            m_ConnectionPoint.Unadvise(((MELNOMEX.__evvavexTrial_SinkHelper)m_aEventSinkHelpers[i]).m_dwCookie);
           }
           System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
           m_ConnectionPoint = null;

@@ -61,7 +61,7 @@ namespace MELNOMEX.Stubs
         public string MsgDeny { get; set; }
         public bool AllowExtend { get; set; }
         public string get_Signature() => signature;
-        public void set_Signature(ref string value) => signature = value;
+        public void set_Signature(ref string p0) => signature = p0;
         public CheckStyles Popup { get; set; }
         public string MsgEnd { get; set; }
         public DateTime StopDate { get; set; }
@@ -131,7 +131,7 @@ namespace MELNOMEX.Stubs
             return counters.TryGetValue(Index, out value) ? value : 0;
         }
 
-        public void set_Counter(int Index, int value) => counters[Index] = value;
+        public void set_Counter(int Index, int p1) => counters[Index] = p1;
         public void SetUsage(int Amount) => throw new NotSupportedException();
         public void CryptFile(string Password, string SourceFileName, string DestFilename) => throw new NotSupportedException();
         public string CryptString(string Password, ref string Data) => throw new NotSupportedException();
